@@ -1,0 +1,9 @@
+namespace CamExtension {
+    
+    
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : global::System.Windows.Application {
+    }
+}
